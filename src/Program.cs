@@ -14,24 +14,24 @@ namespace ConsoleApplication1
             int[] Numbers = File.ReadAllText("input.txt").Split(' ').Select(n => int.Parse(n)).ToArray();
             int intMinA = Numbers[0];
             int intMinB = Numbers[1];
-            int intAs = intMinA;
-            int intbs = intMinB;
+            int intLarger = intMinA;
+            int intSmaller = intMinB;
             int DMG = 0;
             String final = "";
 
-            // Swaps so intAs holds the larger value and intbs the smaller.
-            if (intAs < intMinB)
+            // Swaps so intLarger holds the larger value and intSmaller the smaller.
+            if (intLarger < intMinB)
             {
-                intAs = intMinB;
-                intbs = intMinA;
+                intLarger = intMinB;
+                intSmaller = intMinA;
             }
-            if (intAs == 16 && intbs < 15)
+            if (intLarger == 16 && intSmaller < 15)
             {
                 final = "0";
             }
-            // When intAs is 16 and intbs under 15, the else branch still runs and overwrites the
-            // "0".
-            if (intAs> 16 && intbs < 15)
+            // When intLarger is 16 and intSmaller under 15, the else branch still runs and
+            // overwrites the "0".
+            if (intLarger> 16 && intSmaller < 15)
             {
                 final = "votesleep";
             }
@@ -55,7 +55,7 @@ namespace ConsoleApplication1
 
                     int fourthCalc = thirdCalc * 3 + 19;
 
-                    DMG = fourthCalc - intAs;
+                    DMG = fourthCalc - intLarger;
                     final = Convert.ToString(DMG);
                 }
 
@@ -63,7 +63,7 @@ namespace ConsoleApplication1
                 {
               
 
-                    DMG = 16 - intAs;
+                    DMG = 16 - intLarger;
                     final = Convert.ToString(DMG);
                     File.WriteAllText("output.txt", final);
                 }
